@@ -1,0 +1,6 @@
+namespace AccessPower_Example.BLL
+{
+    public class NewsInfo
+    {
+    }
+}
