@@ -99,5 +99,34 @@ namespace AccessPower_Example.Tests
 
             Assert.Equal(new[] { "Search2成功" }, CloseBoxes(() => bll.Search2()));
         }
+
+        [Theory]
+        [InlineData("Insert", AccessPower.User_Add)]
+        [InlineData("Update", AccessPower.User_Edit)]
+        [InlineData("Delete", AccessPower.User_Delete)]
+        [InlineData("Search", AccessPower.User_Search)]
+        public void UserWithoutPowerIsDenied(string method, AccessPower power)
+        {
+            AccessPower all = AccessPower.User_Add | AccessPower.User_Edit | AccessPower.User_Delete | AccessPower.User_Search;
+            BLLBase.SetCurrentUserInfo("carol", all & ~power);
+            NewsBLL bll = new NewsBLL();
+
+            NotEnoughPowerException ex = null;
+            List<string> texts = CloseBoxes(() => ex = Assert.Throws<NotEnoughPowerException>(() => _Operations[method](bll)));
+            Assert.Equal("carol 访问 " + method + " 被拒绝：权限不足", ex.Message);
+            Assert.Empty(texts);
+        }
+
+        [Fact]
+        public void Form1_ShowsDeniedMessage()
+        {
+            BLLBase.SetCurrentUserInfo("dave", AccessPower.User_Add);
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+
+                Assert.Equal(new[] { "dave 访问 Update 被拒绝：权限不足" }, CloseBoxes(() => Click(form, "btn_Test_Edit")));
+            }
+        }
     }
 }

@@ -6,6 +6,7 @@ namespace AccessPower_Example.Security
     /// <summary>
     /// 权限不足异常
     /// </summary>
+    [Serializable]
     public class NotEnoughPowerException : ApplicationException
     {
         /// <summary>
