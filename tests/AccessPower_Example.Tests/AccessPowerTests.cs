@@ -22,6 +22,14 @@ namespace AccessPower_Example.Tests
             { "Search", bll => bll.Search() },
         };
 
+        public static readonly TheoryData<string, AccessPower> OperationPowers = new TheoryData<string, AccessPower>
+        {
+            { "Insert", AccessPower.User_Add },
+            { "Update", AccessPower.User_Edit },
+            { "Delete", AccessPower.User_Delete },
+            { "Search", AccessPower.User_Search },
+        };
+
         /// <summary>
         /// 执行 action，关闭其间打开的消息框，返回它们的文字
         /// </summary>
@@ -79,10 +87,7 @@ namespace AccessPower_Example.Tests
         }
 
         [Theory]
-        [InlineData("Insert", AccessPower.User_Add)]
-        [InlineData("Update", AccessPower.User_Edit)]
-        [InlineData("Delete", AccessPower.User_Delete)]
-        [InlineData("Search", AccessPower.User_Search)]
+        [MemberData(nameof(OperationPowers))]
         public void UserWithPowerRunsOperation(string method, AccessPower power)
         {
             BLLBase.SetCurrentUserInfo("alice", power);
@@ -101,10 +106,7 @@ namespace AccessPower_Example.Tests
         }
 
         [Theory]
-        [InlineData("Insert", AccessPower.User_Add)]
-        [InlineData("Update", AccessPower.User_Edit)]
-        [InlineData("Delete", AccessPower.User_Delete)]
-        [InlineData("Search", AccessPower.User_Search)]
+        [MemberData(nameof(OperationPowers))]
         public void UserWithoutPowerIsDenied(string method, AccessPower power)
         {
             AccessPower all = AccessPower.User_Add | AccessPower.User_Edit | AccessPower.User_Delete | AccessPower.User_Search;
