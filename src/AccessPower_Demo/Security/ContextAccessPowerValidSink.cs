@@ -18,8 +18,7 @@ namespace AccessPower_Example.Security
         public IMessage SyncProcessMessage(IMessage msg)
         {
             Preprocess(msg);
-            IMessage returnMsg = _NextSink.SyncProcessMessage(msg);
-            return returnMsg;
+            return _NextSink.SyncProcessMessage(msg);
         }
 
         public IMessageCtrl AsyncProcessMessage(IMessage msg, IMessageSink replySink)
